@@ -4,12 +4,6 @@ using UnityEngine;
 
 public class admobReklam : MonoBehaviour {
 
-
-    public admobReklam()
-    {
-
-    }
-
     /// <summary>
     /// Only these five scene names trigger an ad. Each match requests an interstitial here and
     /// again inside the coroutine.
